@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using NB_IOT_UDP_HP_SCOKET;
+using SYBEMEXUtil = NB_IOT_UDP_HP_SCOKET.SYBEMEXUtil;
 
 namespace ConsoleApp1
 {

@@ -56,5 +56,7 @@ namespace NB_IOT_UDP_HP_SCOKET.SYBEMEXUtil
         ,NoCmd
 
          , ReadHistoryOneNet
+
+         , sybemexBreath_resule
     }
 }
