@@ -1,3 +1,6 @@
+using System;
+using System.Globalization;
+using System.IO;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using static NB_IOT_UDP_HP_SCOKET.SYBEMEXUtil.LogUtil;
 
@@ -9,9 +12,11 @@ namespace NB_IOT_UDP_HP_SCOKET.SYBEMEXUtil.Tests
         [TestMethod()]
         public void WriteLogTest()
         {
-            // The test fails only if writing this entry throws.
+            // The day's file under Log must now end with this entry, behind its date and time.
             LogUtil.WriteLog("11111");
-            Assert.AreEqual(1, 1);
+            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Log", DateTime.Now.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + ".log");
+            string[] lines = File.ReadAllLines(file);
+            Assert.MatchesRegex(@"^\d{4}-\d{2}-\d{2} \d{2}:\d{2}:\d{2} 11111$", lines[lines.Length - 1]);
         }
     }
 }
