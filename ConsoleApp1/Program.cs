@@ -11,8 +11,8 @@ namespace ConsoleApp1
         {
             int a = DateTime.Compare(DateTime.Now.AddDays(1), DateTime.Now.AddHours(1));
             int b = (int)Math.Floor(Convert.ToDecimal("0.1"));
-            StringBuilder ssssa = new StringBuilder();
-            int id = ssssa.Capacity;
+            StringBuilder builder = new StringBuilder();
+            int capacity = builder.Capacity;
             haha(SYBEMEXUtil.CmdType.sybemexBreath_resule, "123", "456", "789");
         }
 
