@@ -22,8 +22,7 @@ namespace ConsoleApp1
         /// </summary>
         public static int HexTwoToIntHight(byte b1, byte b2)
         {
-            int val = (b1 << 8) + b2;
-            return val;
+            return (b1 << 8) + b2;
         }
         /// <summary>
         /// Prints the command name, then each value on its own line; always returns an empty
